@@ -1,0 +1,9 @@
+namespace Core.Infrastructure.Components
+{
+    /// <summary>
+    /// Marks a struct as ECS component data held on an entity.
+    /// </summary>
+    public interface IComponent
+    {
+    }
+}

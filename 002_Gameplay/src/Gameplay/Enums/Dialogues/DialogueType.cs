@@ -1,0 +1,9 @@
+namespace Gameplay.Enums.Dialogues
+{
+    /// <summary>
+    /// Kind of dialogue a start request opens.
+    /// </summary>
+    public enum DialogueType
+    {
+    }
+}
