@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Job 1: a location object's provider value reaches that object's entity on scene load.
+    /// A location object's provider value reaches that object's entity on scene load.
     /// </summary>
     public class LocationViewComponentProviderTests
     {
