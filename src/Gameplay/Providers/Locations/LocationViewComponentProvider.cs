@@ -8,9 +8,5 @@ namespace Gameplay.Providers.Locations
     /// </summary>
     public class LocationViewComponentProvider : MonoProvider<LocationViewComponent>
     {
-        public LocationViewComponentProvider()
-        {
-
-        }
     }
 }
