@@ -1,10 +1,8 @@
-using System;
-
 /// <summary>
 /// Default instance selects card zero with IsRelationship false.
 /// </summary>
 public struct JournalSelectCardRequest
 {
-    public Int32 CardId;
-    public Boolean IsRelationship;
+    public int CardId;
+    public bool IsRelationship;
 }
